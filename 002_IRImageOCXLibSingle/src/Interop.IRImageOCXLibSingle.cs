@@ -1,0 +1,54 @@
+namespace IRImageOCXLibSingle
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed partial class _DIRImageOCXEvents_SinkHelper : _DIRImageOCXEvents
+    {
+        public int m_dwCookie;
+
+        internal _DIRImageOCXEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+        }
+    }
+
+    internal sealed partial class _DIRImageOCXEvents_EventProvider : _DIRImageOCXEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Not called by the constructor, so the connection point and helper list stay null until
+        /// this runs.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint point = null;
+            Guid eventsGuid = new Guid(new byte[] { 
+                0x47, 0xa1, 0x9e, 0x12, 0xd0, 70, 0x1f, 0x4b, 180, 0x80, 0x81, 0x74, 0x66, 0xca, 0xb3, 0xd7
+             });
+            // Throws a COMException when the container has no point for this events interface.
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out point);
+            m_ConnectionPoint = point;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public _DIRImageOCXEvents_EventProvider(object ContainerObject)
+        {
+            // Throws InvalidCastException when the object does not expose COM connection points.
+            m_ConnectionPointContainer = (IConnectionPointContainer) ContainerObject;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            // Stops the runtime from running the same cleanup again.
+            GC.SuppressFinalize(this);
+        }
+    }
+}
