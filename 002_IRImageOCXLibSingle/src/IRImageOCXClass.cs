@@ -12,6 +12,42 @@ namespace IRImageOCXLibSingle {
     public class IRImageOCXClass : _DIRImageOCX, IRImageOCX, _DIRImageOCXEvents_Event {
         
         /// <summary>
+        /// src
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(68)]
+        public virtual extern string src { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// index
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(69)]
+        public virtual extern uint index { get; set; }
+        
+        /// <summary>
+        /// NeedReLoad
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(70)]
+        public virtual extern string NeedReLoad { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// Ana
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(72)]
+        public virtual extern string Ana { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// URL
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(76)]
+        public virtual extern string URL { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// ShowMaxT
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(77)]
+        public virtual extern bool ShowMaxT { get; set; }
+        
+        /// <summary>
         /// SetFileName
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

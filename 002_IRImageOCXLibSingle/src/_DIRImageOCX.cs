@@ -5,9 +5,9 @@ namespace IRImageOCXLibSingle
 
     /// <summary>
     /// Dispatch-only COM interface for the thermal-image control, so every call goes through
-    /// IDispatch by DispId and the numbers must match the control's type library. Gaps in the
-    /// sequence, such as 68 to 70, 72, 76, 77 and 83, have no member here; a new member must use
-    /// the DispId the control publishes, not the next free number.
+    /// IDispatch by DispId and the numbers must match the control's type library. The properties
+    /// come first, with 68 to 70, 72, 76 and 77; 83 has no member here. A new member must use the
+    /// DispId the control publishes, not the next free number.
     /// </summary>
     [ComImport()]
     [Guid("27C03284-E237-423B-8644-A1BFE43165C2")]
@@ -15,6 +15,24 @@ namespace IRImageOCXLibSingle
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DIRImageOCX
     {
+
+        [DispId(68)]
+        string src { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(69)]
+        uint index { get; set; }
+
+        [DispId(70)]
+        string NeedReLoad { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(72)]
+        string Ana { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(76)]
+        string URL { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(77)]
+        bool ShowMaxT { get; set; }
 
         /// <summary>
         /// PreserveSig means no HRESULT translation: each declared return type is the raw dispatch
@@ -424,5 +442,61 @@ namespace IRImageOCXLibSingle
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetWholeImageTempEx([MarshalAs(UnmanagedType.Struct)] ref object pftTemp);
         
+    }
+
+    /// <summary>
+    /// The coclass interface: the control's dispinterface and its events, created as IRImageOCXClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("27C03284-E237-423B-8644-A1BFE43165C2")]
+    [CoClass(typeof(IRImageOCXClass))]
+    public interface IRImageOCX : _DIRImageOCX, _DIRImageOCXEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The control's event dispinterface. The wrapper handles none of its events.
+    /// </summary>
+    [ComImport()]
+    [Guid("129EA147-46D0-4B1F-B480-817466CAB3D7")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DIRImageOCXEvents
+    {
+    }
+
+    /// <summary>
+    /// The managed event interface, joined to its connection-point provider.
+    /// </summary>
+    [ComEventInterface(typeof(_DIRImageOCXEvents), typeof(_DIRImageOCXEvents_EventProvider))]
+    public interface _DIRImageOCXEvents_Event
+    {
+    }
+
+    internal sealed partial class _DIRImageOCXEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink helper and releases the connection point. Both stay null when no
+        /// event was ever wired, since only Init sets them.
+        /// </summary>
+        public void Finalize()
+        {
+            if (m_ConnectionPoint == null)
+            {
+                return;
+            }
+            try
+            {
+                foreach (_DIRImageOCXEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+            catch (System.Exception)
+            {
+            }
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
     }
 }

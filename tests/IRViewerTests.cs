@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using AxIRImageOCXLibSingle;
+using IRViewer;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Drives the viewer and its trend window as the program joins them, on stand-in images made
+    /// here, pumping Application.DoEvents while it waits.
+    /// </summary>
+    public class IRViewerTests
+    {
+        static List<string> Images(params string[] contents)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "IRViewer-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            List<string> files = new List<string>();
+            for (int i = 0; i < contents.Length; i++)
+            {
+                files.Add(Path.Combine(dir, i + ".txt"));
+                File.WriteAllText(files[i], contents[i]);
+            }
+            return files;
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Opens a viewer on three images and its trend window, and waits for the chart.</summary>
+        static FormTrend OpenTrend(out IRViewer.IRViewer viewer)
+        {
+            viewer = new IRViewer.IRViewer(Images("20.5 21 22\n23 30.2 24\n", "25 26\n27 41.7\n", "18 19.5\n35.4 20\n"));
+            viewer.Show();
+            viewer.MainMenuStrip.Items["toolStripMenuItemTrend"].PerformClick();
+            FormTrend trend = (FormTrend)viewer.OwnedForms[0];
+            WaitFor(() => trend.Text.StartsWith("Trend Index"));
+            return trend;
+        }
+
+        [Fact]
+        public void TrendChartsTheFilesHighestTemperatures()
+        {
+            IRViewer.IRViewer viewer;
+            FormTrend trend = OpenTrend(out viewer);
+            using (viewer)
+            {
+                Assert.Equal("Trend Index:1 Temperature:30℃", trend.Text);
+            }
+        }
+
+        [Fact]
+        public void TrendAndViewerChooseTheSameFile()
+        {
+            IRViewer.IRViewer viewer;
+            FormTrend trend = OpenTrend(out viewer);
+            using (viewer)
+            {
+                PictureBox chart = Find<PictureBox>(trend, "pictureBoxTrend");
+                TrendPicLibrary pic = (TrendPicLibrary)typeof(FormTrend).GetField("TPLPic", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trend);
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(chart, new object[] { new MouseEventArgs(MouseButtons.Left, 2, pic.IntervalLeft + 2 * pic.PixInterval, 50, 0) });
+                WaitFor(() => trend.Text.StartsWith("Trend Index:3 "));
+                Assert.Equal(35.4f, Find<AxIRImageOCX>(viewer, "axIRImageOCXView").GetMaxTemperature());
+
+                Find<ListBox>(viewer, "listBoxFiles").SelectedIndex = 1;
+                WaitFor(() => trend.Text.StartsWith("Trend Index:2 "));
+            }
+        }
+
+        [Fact]
+        public void TheWrapperThrowsUntilItsControlExists()
+        {
+            Exception e = Assert.ThrowsAny<Exception>(() => new AxIRImageOCX().GetMaxTemperature());
+            Assert.Equal("InvalidActiveXStateException", e.GetType().Name);
+        }
+    }
+
+    public class TrendPicLibraryTests
+    {
+        static List<float> Temps(int count)
+        {
+            List<float> temps = new List<float>();
+            for (int i = 0; i < count; i++)
+            {
+                temps.Add(20 + i % 7);
+            }
+            return temps;
+        }
+
+        [Fact]
+        public void FewerThanTwoReadingsGiveNoImage()
+        {
+            Assert.Null(new TrendPicLibrary().getTrendImage(true, Temps(1), TrendPicLibrary.LineType.Lines));
+        }
+
+        [Fact]
+        public void TheBitmapWidensForMoreReadingsThanFitAndTheSpacingStretchesForFew()
+        {
+            TrendPicLibrary many = new TrendPicLibrary();
+            Assert.Equal(20 * 40 + 20, many.getTrendImage(true, Temps(20), TrendPicLibrary.LineType.Lines).Width);
+            Assert.Equal(40, many.PixInterval);
+
+            TrendPicLibrary few = new TrendPicLibrary();
+            Assert.Equal(600, few.getTrendImage(true, Temps(10), TrendPicLibrary.LineType.Lines).Width);
+            Assert.Equal(60, few.PixInterval);
+        }
+
+        [Fact]
+        public void TheChosenPointIsClampedIntoRange()
+        {
+            TrendPicLibrary pic = new TrendPicLibrary();
+            pic.getTrendImage(true, Temps(5), TrendPicLibrary.LineType.Lines);
+            pic.CurPointIndex = 9;
+            pic.getTrendImage();
+            Assert.Equal(4, pic.CurPointIndex);
+            pic.CurPointIndex = -3;
+            pic.getTrendImage();
+            Assert.Equal(0, pic.CurPointIndex);
+        }
+
+        [Fact]
+        public void CurvesDrawLikeLines()
+        {
+            Bitmap curve = new TrendPicLibrary().getTrendImage(true, Temps(5), TrendPicLibrary.LineType.Curve);
+            int red = 0;
+            for (int x = 0; x < curve.Width; x++)
+            {
+                // Above the red Max/Min/Avg line at the bottom.
+                for (int y = 0; y < curve.Height - 20; y++)
+                {
+                    Color c = curve.GetPixel(x, y);
+                    if (c.R > 200 && c.G < 80 && c.B < 80)
+                    {
+                        red++;
+                    }
+                }
+            }
+            Assert.True(red > 100);
+        }
+    }
+}
