@@ -87,6 +87,23 @@ namespace Tests
         }
 
         [Fact]
+        public void TheLanguageMenuSwitchesTheTextsBetweenChineseAndEnglish()
+        {
+            using (IRViewer.IRViewer viewer = new IRViewer.IRViewer(Images("20 21\n")))
+            {
+                viewer.Show();
+                ToolStripMenuItem language = (ToolStripMenuItem)viewer.MainMenuStrip.Items["toolStripMenuItemLanguage"];
+                ToolStripItem trend = viewer.MainMenuStrip.Items["toolStripMenuItemTrend"];
+                language.DropDownItems["toolStripMenuItemChinese"].PerformClick();
+                Assert.Equal("红外图像浏览器", viewer.Text);
+                Assert.Equal("趋势", trend.Text);
+                language.DropDownItems["toolStripMenuItemEnglish"].PerformClick();
+                Assert.Equal("IRViewer", viewer.Text);
+                Assert.Equal("Trend", trend.Text);
+            }
+        }
+
+        [Fact]
         public void TheWrapperThrowsUntilItsControlExists()
         {
             Exception e = Assert.ThrowsAny<Exception>(() => new AxIRImageOCX().GetMaxTemperature());

@@ -15,6 +15,9 @@ namespace IRViewer
         private System.ComponentModel.IContainer components;
         private MenuStrip menuStripMain;
         private ToolStripMenuItem toolStripMenuItemTrend;
+        private ToolStripMenuItem toolStripMenuItemLanguage;
+        private ToolStripMenuItem toolStripMenuItemChinese;
+        private ToolStripMenuItem toolStripMenuItemEnglish;
         private ListBox listBoxFiles;
         private AxIRImageOCXLibSingle.AxIRImageOCX axIRImageOCXView;
 
@@ -43,6 +46,9 @@ namespace IRViewer
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IRViewer));
             this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.toolStripMenuItemTrend = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemLanguage = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemChinese = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemEnglish = new System.Windows.Forms.ToolStripMenuItem();
             this.listBoxFiles = new System.Windows.Forms.ListBox();
             this.axIRImageOCXView = new AxIRImageOCXLibSingle.AxIRImageOCX();
             this.menuStripMain.SuspendLayout();
@@ -52,7 +58,8 @@ namespace IRViewer
             // menuStripMain
             // 
             this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemTrend});
+            this.toolStripMenuItemTrend,
+            this.toolStripMenuItemLanguage});
             this.menuStripMain.Location = new System.Drawing.Point(0, 0);
             this.menuStripMain.Name = "menuStripMain";
             this.menuStripMain.Size = new System.Drawing.Size(594, 24);
@@ -64,6 +71,29 @@ namespace IRViewer
             this.toolStripMenuItemTrend.Size = new System.Drawing.Size(50, 20);
             this.toolStripMenuItemTrend.Text = "Trend";
             this.toolStripMenuItemTrend.Click += new System.EventHandler(this.toolStripMenuItemTrend_Click);
+            // 
+            // toolStripMenuItemLanguage
+            // 
+            this.toolStripMenuItemLanguage.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemChinese,
+            this.toolStripMenuItemEnglish});
+            this.toolStripMenuItemLanguage.Name = "toolStripMenuItemLanguage";
+            this.toolStripMenuItemLanguage.Size = new System.Drawing.Size(70, 20);
+            this.toolStripMenuItemLanguage.Text = "Language";
+            // 
+            // toolStripMenuItemChinese
+            // 
+            this.toolStripMenuItemChinese.Name = "toolStripMenuItemChinese";
+            this.toolStripMenuItemChinese.Size = new System.Drawing.Size(120, 22);
+            this.toolStripMenuItemChinese.Text = "中文";
+            this.toolStripMenuItemChinese.Click += new System.EventHandler(this.toolStripMenuItemChinese_Click);
+            // 
+            // toolStripMenuItemEnglish
+            // 
+            this.toolStripMenuItemEnglish.Name = "toolStripMenuItemEnglish";
+            this.toolStripMenuItemEnglish.Size = new System.Drawing.Size(120, 22);
+            this.toolStripMenuItemEnglish.Text = "English";
+            this.toolStripMenuItemEnglish.Click += new System.EventHandler(this.toolStripMenuItemEnglish_Click);
             // 
             // listBoxFiles
             // 
@@ -157,6 +187,16 @@ namespace IRViewer
         {
             FT = new FormTrend(ListFiles, this);
             FT.Show(this);
+        }
+
+        private void toolStripMenuItemChinese_Click(object sender, EventArgs e)
+        {
+            langugeChange.setLang("zh-CN", this, typeof(IRViewer));
+        }
+
+        private void toolStripMenuItemEnglish_Click(object sender, EventArgs e)
+        {
+            langugeChange.setLang("en", this, typeof(IRViewer));
         }
         #endregion
     }
