@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AxIRImageOCXLibSingle;
@@ -54,6 +55,19 @@ namespace Tests
             FormTrend trend = (FormTrend)viewer.OwnedForms[0];
             WaitFor(() => trend.Text.StartsWith("Trend Index"));
             return trend;
+        }
+
+        [Fact]
+        public void TheViewerListsTheFilesAndHandsTheFirstToItsControl()
+        {
+            List<string> files = Images("20 21\n22 23.5\n", "30 31\n");
+            using (IRViewer.IRViewer viewer = new IRViewer.IRViewer(files))
+            {
+                ListBox list = Find<ListBox>(viewer, "listBoxFiles");
+                Assert.Equal(new object[] { "0.txt", "1.txt" }, list.Items.Cast<object>().ToArray());
+                Assert.Equal(0, list.SelectedIndex);
+                Assert.Equal(23.5f, Find<AxIRImageOCX>(viewer, "axIRImageOCXView").GetMaxTemperature());
+            }
         }
 
         [Fact]

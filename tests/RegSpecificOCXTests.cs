@@ -56,9 +56,12 @@ namespace Tests
         }
 
         [Fact]
-        public void InstallWithoutItsSecondArgumentLeavesTheErrorAndRegistersNothing()
+        public void NoArgumentsDoNothingAndInstallWithoutItsSecondLeavesTheError()
         {
             string dir = NewFolder();
+            Run(dir, "");
+            Assert.False(File.Exists(Path.Combine(dir, "regsvr32.txt")));
+            Assert.False(File.Exists(Path.Combine(dir, "error.txt")));
             Assert.Empty(Run(dir, "install"));
             Assert.Contains("IndexOutOfRangeException", File.ReadAllText(Path.Combine(dir, "error.txt")));
         }
