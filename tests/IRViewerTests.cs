@@ -41,6 +41,22 @@ namespace Tests
             }
         }
 
+        internal static int Pixels(Bitmap bitmap, int top, int bottom, Func<Color, bool> match)
+        {
+            int count = 0;
+            for (int x = 0; x < bitmap.Width; x++)
+            {
+                for (int y = top; y < bottom; y++)
+                {
+                    if (match(bitmap.GetPixel(x, y)))
+                    {
+                        count++;
+                    }
+                }
+            }
+            return count;
+        }
+
         static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
@@ -79,6 +95,24 @@ namespace Tests
             {
                 Assert.Equal("Trend Index:1 Temperature:30℃", trend.Text);
             }
+
+            // One file gives no chart: once read, "Loading..." (drawn in blue) goes away.
+            using (IRViewer.IRViewer single = new IRViewer.IRViewer(Images("20 21\n")))
+            {
+                single.Show();
+                single.MainMenuStrip.Items["toolStripMenuItemTrend"].PerformClick();
+                PictureBox chart = Find<PictureBox>(single.OwnedForms[0], "pictureBoxTrend");
+                WaitFor(() =>
+                {
+                    using (Bitmap shown = new Bitmap(chart.Width, chart.Height))
+                    using (Graphics g = Graphics.FromImage(shown))
+                    {
+                        typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(chart, new object[] { new PaintEventArgs(g, chart.ClientRectangle) });
+                        return Pixels(shown, 0, shown.Height, c => c.B > 200 && c.R < 80) == 0;
+                    }
+                });
+            }
         }
 
         [Fact]
@@ -107,13 +141,22 @@ namespace Tests
             {
                 viewer.Show();
                 ToolStripMenuItem language = (ToolStripMenuItem)viewer.MainMenuStrip.Items["toolStripMenuItemLanguage"];
-                ToolStripItem trend = viewer.MainMenuStrip.Items["toolStripMenuItemTrend"];
+                ToolStripMenuItem trend = (ToolStripMenuItem)viewer.MainMenuStrip.Items["toolStripMenuItemTrend"];
+                // Separators, at the top and in a drop-down, are skipped; without that
+                // langugeChange shows its error in a MessageBox, which the timer closes.
+                viewer.MainMenuStrip.Items.Insert(0, new ToolStripSeparator());
+                trend.DropDownItems.Add(new ToolStripSeparator());
+                Timer closer = new Timer { Interval = 500, Enabled = true };
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != viewer).ToList().ForEach(f => f.Close());
                 language.DropDownItems["toolStripMenuItemChinese"].PerformClick();
                 Assert.Equal("红外图像浏览器", viewer.Text);
                 Assert.Equal("趋势", trend.Text);
+                Assert.Equal("语言", language.Text);
                 language.DropDownItems["toolStripMenuItemEnglish"].PerformClick();
                 Assert.Equal("IRViewer", viewer.Text);
                 Assert.Equal("Trend", trend.Text);
+                Assert.Equal("Language", language.Text);
+                closer.Dispose();
             }
         }
 
@@ -168,24 +211,24 @@ namespace Tests
             Assert.Equal(0, pic.CurPointIndex);
         }
 
+        static bool Red(Color c)
+        {
+            return c.R > 200 && c.G < 80 && c.B < 80;
+        }
+
         [Fact]
         public void CurvesDrawLikeLines()
         {
             Bitmap curve = new TrendPicLibrary().getTrendImage(true, Temps(5), TrendPicLibrary.LineType.Curve);
-            int red = 0;
-            for (int x = 0; x < curve.Width; x++)
-            {
-                // Above the red Max/Min/Avg line at the bottom.
-                for (int y = 0; y < curve.Height - 20; y++)
-                {
-                    Color c = curve.GetPixel(x, y);
-                    if (c.R > 200 && c.G < 80 && c.B < 80)
-                    {
-                        red++;
-                    }
-                }
-            }
-            Assert.True(red > 100);
+            // Above the red Max/Min/Avg line at the bottom.
+            Assert.True(IRViewerTests.Pixels(curve, 0, curve.Height - 20, Red) > 100);
+        }
+
+        [Fact]
+        public void EqualReadingsDrawAFlatLineInsideThePlot()
+        {
+            Bitmap flat = new TrendPicLibrary().getTrendImage(true, new List<float> { 30, 30, 30 }, TrendPicLibrary.LineType.Lines);
+            Assert.True(IRViewerTests.Pixels(flat, 20, flat.Height - 30, Red) > 100);
         }
     }
 }

@@ -173,6 +173,9 @@ namespace IRViewer
             {
                 MessageBox.Show(eee.ToString());
             }
+            // Fewer than two readings give no chart; repaint without "Loading...".
+            ThreadTrendTemp = null;
+            pictureBoxTrend.Invalidate();
         }
 
 
@@ -192,10 +195,17 @@ namespace IRViewer
         private void pictureBoxTrend_Paint(object sender, PaintEventArgs e)
         {
             // Image stays null until the worker finishes, so "Loading..." shows until then and
-            // double-clicks are ignored.
+            // double-clicks are ignored. The worker clears ThreadTrendTemp when it ends, so
+            // without a chart the box is left blank.
             if (pictureBoxTrend.Image == null)
             {
-                e.Graphics.DrawString("Loading...", new Font("宋休", 50), new SolidBrush(Color.Blue), 20, pictureBoxTrend.Height/2-30);
+                if (ThreadTrendTemp != null)
+                {
+                    using (Font fontLoading = new Font("宋休", 50))
+                    {
+                        e.Graphics.DrawString("Loading...", fontLoading, Brushes.Blue, 20, pictureBoxTrend.Height/2-30);
+                    }
+                }
             }
             else
             {

@@ -199,6 +199,12 @@ namespace IRViewer
                 // 20, so the scale runs from 19 to 41.
                 MaxTGraduation = MaxT + (MaxT - MinT) * MaxMinGraduationLevel; //纵坐标的最大最小值
                 MinTGraduation = MinT - (MaxT - MinT) * MaxMinGraduationLevel;
+                // Equal readings leave no range to pad, so the scale opens by 2 on each side.
+                if (MaxT == MinT)
+                {
+                    MaxTGraduation += 2;
+                    MinTGraduation -= 2;
+                }
             
             }
 
@@ -241,7 +247,7 @@ namespace IRViewer
             //绘制纵坐标
             for (int i = 0; i <= yGraduationCount; i++)
             {
-                Point OrgPix = new Point(IntervalLeft, (int)(((PonitXY[0].Y + PonitXY[1].Y) * 1.0 / yGraduationCount) * i));
+                Point OrgPix = new Point(IntervalLeft, (int)(PonitXY[0].Y + ((PonitXY[1].Y - PonitXY[0].Y) * 1.0 / yGraduationCount) * i));
 
                 //绘制
                 if ((i != 0) && (i != yGraduationCount))
@@ -250,20 +256,20 @@ namespace IRViewer
                     // The format "0." rounds labels to whole numbers. Label i runs from
                     // MaxTGraduation at i = 0 down to MinTGraduation at i = yGraduationCount.
                     g.DrawString((MaxTGraduation - (MaxTGraduation - MinTGraduation) / yGraduationCount * i).ToString("0."), this.fontGraduation,
-                        new SolidBrush(Color.Black), new Point(0, OrgPix.Y - 5));      //纵轴文字
+                        Brushes.Black, new Point(0, OrgPix.Y - 5));      //纵轴文字
                 }
                 else if (i == 0)
                 {
                     // The top and bottom labels are moved inside the image so they are not clipped
                     // at its edges.
                     g.DrawString((MaxTGraduation - (MaxTGraduation - MinTGraduation) / yGraduationCount * i).ToString("0."), this.fontGraduation,
-                        new SolidBrush(Color.Black), new Point(0, OrgPix.Y + 5));      //纵轴文字
+                        Brushes.Black, new Point(0, OrgPix.Y + 5));      //纵轴文字
 
                 }
                 else
                 {
                     g.DrawString((MaxTGraduation - (MaxTGraduation - MinTGraduation) / yGraduationCount * i).ToString("0."), this.fontGraduation,
-                        new SolidBrush(Color.Black), new Point(0, OrgPix.Y - 15));      //纵轴文字
+                        Brushes.Black, new Point(0, OrgPix.Y - 15));      //纵轴文字
  
                 }
             }//纵坐标刻度和文字显示循环结束
@@ -312,11 +318,11 @@ namespace IRViewer
                 curPointIndex = PointTrend.Length - 1;
             }
             // A 10×10 marker drawn around the selected reading.
-            g.FillEllipse(new SolidBrush(Color.Purple), new Rectangle(PointTrend[curPointIndex].X - 3, PointTrend[curPointIndex].Y - 5, 10,10));
+            g.FillEllipse(Brushes.Purple, new Rectangle(PointTrend[curPointIndex].X - 3, PointTrend[curPointIndex].Y - 5, 10,10));
 
             //显示最高、最低与平均值
             g.DrawString(string.Format("Max:{0} Min:{1} Avg:{2}", MaxT.ToString("0."), MinT.ToString("0."), (SumT/PointTrend.Length).ToString("0.")), fontGraduation,
-                    new SolidBrush(Color.Red), intervalLeft, BM.Height - intervalBottom);
+                    Brushes.Red, intervalLeft, BM.Height - intervalBottom);
 
 
             g.Dispose();

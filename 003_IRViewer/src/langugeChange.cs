@@ -46,9 +46,11 @@ namespace IRViewer
                 MenuStrip ms = (MenuStrip)control;
                 if (ms.Items.Count > 0)
                 {
-                    foreach (ToolStripMenuItem toolStripMenuItem in ms.Items)
+                    // Separators and other non-menu items are skipped here; the ToolStrip branch
+                    // below applies their resources.
+                    foreach (ToolStripItem toolStripMenuItem in ms.Items)
                     {
-                        AppLang(toolStripMenuItem, resources);
+                        AppLang(toolStripMenuItem as ToolStripMenuItem, resources);
                     }
                 }
             }
@@ -115,9 +117,9 @@ namespace IRViewer
                 ToolStripMenuItem itemb = item;
                 if (itemb.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem toolStripMenuItem in itemb.DropDownItems)
+                    foreach (ToolStripItem toolStripMenuItem in itemb.DropDownItems)
                     {
-                        AppLang(toolStripMenuItem, resources);
+                        AppLang(toolStripMenuItem as ToolStripMenuItem, resources);
                     }
                 }
             }
