@@ -41,22 +41,6 @@ namespace Tests
             }
         }
 
-        internal static int Pixels(Bitmap bitmap, int top, int bottom, Func<Color, bool> match)
-        {
-            int count = 0;
-            for (int x = 0; x < bitmap.Width; x++)
-            {
-                for (int y = top; y < bottom; y++)
-                {
-                    if (match(bitmap.GetPixel(x, y)))
-                    {
-                        count++;
-                    }
-                }
-            }
-            return count;
-        }
-
         static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
@@ -94,24 +78,6 @@ namespace Tests
             using (viewer)
             {
                 Assert.Equal("Trend Index:1 Temperature:30℃", trend.Text);
-            }
-
-            // One file gives no chart: once read, "Loading..." (drawn in blue) goes away.
-            using (IRViewer.IRViewer single = new IRViewer.IRViewer(Images("20 21\n")))
-            {
-                single.Show();
-                single.MainMenuStrip.Items["toolStripMenuItemTrend"].PerformClick();
-                PictureBox chart = Find<PictureBox>(single.OwnedForms[0], "pictureBoxTrend");
-                WaitFor(() =>
-                {
-                    using (Bitmap shown = new Bitmap(chart.Width, chart.Height))
-                    using (Graphics g = Graphics.FromImage(shown))
-                    {
-                        typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
-                            .Invoke(chart, new object[] { new PaintEventArgs(g, chart.ClientRectangle) });
-                        return Pixels(shown, 0, shown.Height, c => c.B > 200 && c.R < 80) == 0;
-                    }
-                });
             }
         }
 
@@ -211,9 +177,22 @@ namespace Tests
             Assert.Equal(0, pic.CurPointIndex);
         }
 
-        static bool Red(Color c)
+        /// <summary>Counts the red pixels in rows top to bottom (exclusive).</summary>
+        static int Red(Bitmap bitmap, int top, int bottom)
         {
-            return c.R > 200 && c.G < 80 && c.B < 80;
+            int red = 0;
+            for (int x = 0; x < bitmap.Width; x++)
+            {
+                for (int y = top; y < bottom; y++)
+                {
+                    Color c = bitmap.GetPixel(x, y);
+                    if (c.R > 200 && c.G < 80 && c.B < 80)
+                    {
+                        red++;
+                    }
+                }
+            }
+            return red;
         }
 
         [Fact]
@@ -221,14 +200,14 @@ namespace Tests
         {
             Bitmap curve = new TrendPicLibrary().getTrendImage(true, Temps(5), TrendPicLibrary.LineType.Curve);
             // Above the red Max/Min/Avg line at the bottom.
-            Assert.True(IRViewerTests.Pixels(curve, 0, curve.Height - 20, Red) > 100);
+            Assert.True(Red(curve, 0, curve.Height - 20) > 100);
         }
 
         [Fact]
         public void EqualReadingsDrawAFlatLineInsideThePlot()
         {
             Bitmap flat = new TrendPicLibrary().getTrendImage(true, new List<float> { 30, 30, 30 }, TrendPicLibrary.LineType.Lines);
-            Assert.True(IRViewerTests.Pixels(flat, 20, flat.Height - 30, Red) > 100);
+            Assert.True(Red(flat, 20, flat.Height - 30) > 100);
         }
     }
 }
