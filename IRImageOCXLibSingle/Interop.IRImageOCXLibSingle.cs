@@ -29,9 +29,7 @@ namespace IRImageOCXLibSingle
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid eventsGuid = new Guid(new byte[] { 
-                0x47, 0xa1, 0x9e, 0x12, 0xd0, 70, 0x1f, 0x4b, 180, 0x80, 0x81, 0x74, 0x66, 0xca, 0xb3, 0xd7
-             });
+            Guid eventsGuid = typeof(_DIRImageOCXEvents).GUID;
             // Throws a COMException when the container has no point for this events interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out point);
             m_ConnectionPoint = point;
@@ -49,6 +47,31 @@ namespace IRImageOCXLibSingle
             Finalize();
             // Stops the runtime from running the same cleanup again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper and releases the connection point. Both stay null when no
+        /// event was ever wired, since only Init sets them.
+        /// </summary>
+        public void Finalize()
+        {
+            if (m_ConnectionPoint == null)
+            {
+                return;
+            }
+            try
+            {
+                foreach (_DIRImageOCXEvents_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+            catch (System.Exception)
+            {
+            }
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
         }
     }
 }

@@ -471,32 +471,4 @@ namespace IRImageOCXLibSingle
     public interface _DIRImageOCXEvents_Event
     {
     }
-
-    internal sealed partial class _DIRImageOCXEvents_EventProvider
-    {
-        /// <summary>
-        /// Unadvises every sink helper and releases the connection point. Both stay null when no
-        /// event was ever wired, since only Init sets them.
-        /// </summary>
-        public void Finalize()
-        {
-            if (m_ConnectionPoint == null)
-            {
-                return;
-            }
-            try
-            {
-                foreach (_DIRImageOCXEvents_SinkHelper helper in m_aEventSinkHelpers)
-                {
-                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                Marshal.ReleaseComObject(m_ConnectionPoint);
-            }
-            catch (System.Exception)
-            {
-            }
-            m_ConnectionPoint = null;
-            m_aEventSinkHelpers = null;
-        }
-    }
 }
