@@ -148,15 +148,13 @@ namespace IRViewer
             System.Threading.Thread.Sleep(500);
             try
             {
-                float TEMP;
                 // Temperatures are added in file order, so ListTemps[i] belongs to ListFiles[i].
                 // An exception ends the loop, and the chart is still drawn from the values read so
                 // far.
                 foreach (string f in ListFiles)
                 {
                     axIRImageOCXTrend.src = PassWord.Encryption("file:\\\\\\" + f);
-                    TEMP = axIRImageOCXTrend.GetMaxTemperature();
-                    ListTemps.Add(TEMP);
+                    ListTemps.Add(axIRImageOCXTrend.GetMaxTemperature());
                 }
             }
             catch (Exception ee)
@@ -256,8 +254,7 @@ namespace IRViewer
                     }
                     else
                     {
-                        Point pp = panelTrend.AutoScrollPosition;
-                        if (pp.X != 0)
+                        if (panelTrend.AutoScrollPosition.X != 0)
                         {
                             panelTrend.AutoScrollPosition = new Point(0, panelTrend.AutoScrollPosition.Y);
                         }

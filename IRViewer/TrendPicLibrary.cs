@@ -186,7 +186,7 @@ namespace IRViewer
             {
                 for (int i = 0; i < ListTemps.Count; i++) //获取最大值和最小值
                 {
-                    float t = (float)ListTemps[i];
+                    float t = ListTemps[i];
                     if (t > MaxT) { MaxT = t; }
                     if (t < MinT) { MinT = t; }
 

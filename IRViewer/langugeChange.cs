@@ -114,10 +114,9 @@ namespace IRViewer
                 // Resource keys are prefixed by the item's Name, so an item with an empty Name
                 // gets no entries applied.
                 resources.ApplyResources(item, item.Name);
-                ToolStripMenuItem itemb = item;
-                if (itemb.DropDownItems.Count > 0)
+                if (item.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripItem toolStripMenuItem in itemb.DropDownItems)
+                    foreach (ToolStripItem toolStripMenuItem in item.DropDownItems)
                     {
                         AppLang(toolStripMenuItem as ToolStripMenuItem, resources);
                     }
