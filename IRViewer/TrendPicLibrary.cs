@@ -229,25 +229,25 @@ namespace IRViewer
             
 
             //构造坐标点
-            Point[] PonitXY = new Point[3];
-            PonitXY[0] = new Point(IntervalLeft, IntervalTop);
+            Point[] PointXY = new Point[3];
+            PointXY[0] = new Point(IntervalLeft, IntervalTop);
             // The axis corner sits at the bottom-left of the plot area, and it follows the bitmap
             // size rather than the panel size.
-            PonitXY[1] = new Point(IntervalLeft, BM.Height - IntervalBottom);
-            PonitXY[2] = new Point(BM.Width - IntervalRight, BM.Height - IntervalBottom);
+            PointXY[1] = new Point(IntervalLeft, BM.Height - IntervalBottom);
+            PointXY[2] = new Point(BM.Width - IntervalRight, BM.Height - IntervalBottom);
 
             //创建背景
             Graphics g = Graphics.FromImage(BM);
             g.Clear(Color.White);
 
             //绘制坐标轴
-            g.DrawLine(this.PenGraduation, PonitXY[0], PonitXY[1]);
-            g.DrawLine(this.PenGraduation, PonitXY[1], PonitXY[2]);
+            g.DrawLine(this.PenGraduation, PointXY[0], PointXY[1]);
+            g.DrawLine(this.PenGraduation, PointXY[1], PointXY[2]);
 
             //绘制纵坐标
             for (int i = 0; i <= yGraduationCount; i++)
             {
-                Point OrgPix = new Point(IntervalLeft, (int)(PonitXY[0].Y + ((PonitXY[1].Y - PonitXY[0].Y) * 1.0 / yGraduationCount) * i));
+                Point OrgPix = new Point(IntervalLeft, (int)(PointXY[0].Y + ((PointXY[1].Y - PointXY[0].Y) * 1.0 / yGraduationCount) * i));
 
                 //绘制
                 if ((i != 0) && (i != yGraduationCount))
