@@ -199,7 +199,7 @@ namespace IRViewer
             {
                 if (ThreadTrendTemp != null)
                 {
-                    using (Font fontLoading = new Font("宋休", 50))
+                    using (Font fontLoading = new Font("宋体", 50))
                     {
                         e.Graphics.DrawString("Loading...", fontLoading, Brushes.Blue, 20, pictureBoxTrend.Height/2-30);
                     }
