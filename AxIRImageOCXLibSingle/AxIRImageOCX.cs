@@ -336,10 +336,9 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetMinTemp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The call already returns a float. The cast only pins the wrapper's return type. piX
-            // and piY are passed by reference so the control can write the location of the lowest
-            // reading back into the caller's variables.
-            float retVal = ((float)(this.ocx.GetMinTemp(ref piX, ref piY)));
+            // piX and piY are passed by reference so the control can write the location of the
+            // lowest reading back into the caller's variables.
+            float retVal = this.ocx.GetMinTemp(ref piX, ref piY);
             return retVal;
         }
         
@@ -418,7 +417,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetMinTemperature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetMinTemperature()));
+            float retVal = this.ocx.GetMinTemperature();
             return retVal;
         }
         
@@ -760,7 +759,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnaTempAvg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetAnaTempAvg(strAna)));
+            float retVal = this.ocx.GetAnaTempAvg(strAna);
             return retVal;
         }
         
@@ -770,7 +769,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnaTempMax", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetAnaTempMax(strAna)));
+            float retVal = this.ocx.GetAnaTempMax(strAna);
             return retVal;
         }
         
@@ -780,7 +779,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnaTempMin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetAnaTempMin(strAna)));
+            float retVal = this.ocx.GetAnaTempMin(strAna);
             return retVal;
         }
         
@@ -830,7 +829,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetTemperature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetTemperature(iX, iY)));
+            float retVal = this.ocx.GetTemperature(iX, iY);
             return retVal;
         }
         
@@ -840,7 +839,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetMaxTemperature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetMaxTemperature()));
+            float retVal = this.ocx.GetMaxTemperature();
             return retVal;
         }
         
@@ -854,7 +853,7 @@ namespace AxIRImageOCXLibSingle
             {
                 throw new AxHost.InvalidActiveXStateException("GetMaxTempLoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetMaxTempLoc(ref piX, ref piY)));
+            float retVal = this.ocx.GetMaxTempLoc(ref piX, ref piY);
             return retVal;
         }
         
