@@ -8,7 +8,7 @@ namespace IRImageOCXLibSingle {
     [global::System.Runtime.InteropServices.GuidAttribute("7DE5F415-F602-4409-B3AE-59A5809D02DC")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("IRImageOCXLibSingle._DIRImageOCXEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class IRImageOCXClass : _DIRImageOCX, IRImageOCX, _DIRImageOCXEvents_Event {
         
         /// <summary>

@@ -28,11 +28,9 @@ namespace IRImageOCXLibSingle
         /// </summary>
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid eventsGuid = typeof(_DIRImageOCXEvents).GUID;
             // Throws a COMException when the container has no point for this events interface.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out point);
-            m_ConnectionPoint = point;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
