@@ -12,7 +12,6 @@ namespace IRViewer
     {
 
         #region Parameter
-        private System.ComponentModel.IContainer components;
         private MenuStrip menuStripMain;
         private ToolStripMenuItem toolStripMenuItemTrend;
         private ToolStripMenuItem toolStripMenuItemLanguage;
@@ -27,18 +26,6 @@ namespace IRViewer
 
         #endregion
 
-
-        #region Dispose
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #endregion
 
         #region Designer
         private void InitializeComponent()
